@@ -21,7 +21,7 @@ public static class InputAdjustments
 
     public static Vector2 RadialDeadzone(Vector2 aValue, float aDeadzoneSize)
     {
-        return (aValue.magnitude - aDeadzoneSize) / (1 - aDeadzoneSize) * aValue.normalized;
+        return Mathf.Clamp01(aValue.magnitude - aDeadzoneSize) / (1 - aDeadzoneSize) * aValue.normalized;
     }
 
     public static float Deadzone(float aValue, float aDeadzoneSize)
